@@ -1,7 +1,6 @@
 namespace WMSL
 {
     using System;
-    using System.Net.Sockets;
     using System.Text;
 
     /// <summary>
